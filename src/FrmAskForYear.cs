@@ -1,0 +1,22 @@
+namespace PrileVo
+{
+    /// <summary>
+    /// The name dialog, asking for the scores year instead.
+    /// </summary>
+    public class FrmAskForYear : FrmAskForName
+    {
+        public FrmAskForYear(string input) : base(input)
+        {
+            this.Name = "FrmAskForYear";
+            this.label1.Text = "Scores year (ALL or a year):";
+        }
+
+        /// <summary>
+        /// The scores year as typed: "ALL" or a year. FrmMain checks it.
+        /// </summary>
+        public string GetResult
+        {
+            get { return GetName; }
+        }
+    }
+}
