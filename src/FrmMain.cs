@@ -20,7 +20,7 @@ namespace PrileVo
 		/// </summary>
 		private readonly int[] squaresChosen                         = new int[PrileVo.Utility.MAXLETTERS];
 		private readonly string pattern                              = "n3"; // used to format true averages to three decimal points.
-		private string strScoresYear                                 = "";
+		private string strScoresYear                                 = "0";
 		private readonly string pnFN                                 = "PlayersNames.txt";
 		private readonly List<string> arPNs                          = new();
 		private SpeechSynthesizer SVoice                             = new();
@@ -111,6 +111,7 @@ namespace PrileVo
 		private System.Windows.Forms.Label lblGamesDumped;
 		private System.Windows.Forms.ToolStripMenuItem displaySoundsSettingToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem StatBoardToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem screenSnapshotToolStripMenuItem;
 
 		public FrmMain()
 		{
@@ -289,7 +290,7 @@ namespace PrileVo
 					GetstrPlayerNameFromUser();
 					// With an empty players file, the user must supply a name or the application
 					// exits.
-					if (strPlayerName.Length == 0) { Application.Exit(); }
+					if (string.IsNullOrEmpty(strPlayerName)) { Application.Exit(); return; }
 					arPNs.Add(strPlayerName);
 					WritestrPlayerNamesFile();
 				}
@@ -307,6 +308,9 @@ namespace PrileVo
 			else
 			{
 				GetstrPlayerNameFromUser();
+				// Without a name, MyButtonHandler asks for one until a player is added and a new
+				// game is started.
+				strPlayerName ??= "(not supplied)";
 			}
 			GetStats();
 		}
@@ -832,8 +836,8 @@ namespace PrileVo
 				{
 					RegisterTriple();
 			}
-				// On the tenth word every bonus still visible is applied. If both are still
-				// visible they stack to ×6. Example: a 4-letter word scores 16×6 = 96.
+				// On the tenth word every bonus still visible is applied. Example: with Double
+				// left, a 4-letter word scores 16×2 = 32.
 				if (noTurns == 10)
 				{  if (BtnDouble.Visible) { RegisterDouble(); }
 					if (BtnTriple.Visible) { RegisterTriple(); }
@@ -1027,6 +1031,7 @@ namespace PrileVo
 							noTurns            = 0;
 							ActualGameScore    = 0;
 							RawGameScore       = 0;
+							Close();
 						}
 						break;
 					}
@@ -1169,9 +1174,6 @@ namespace PrileVo
 					    {
 							snST               = "Quitting early huuh? OK. We'll let you slide this time.";
 							syn.Speak(snST);
-							// This is the one comment that also closes the form, and it is reached
-							// from the early-quit branch only when sounds are on.
-							Close();
 							break;
 						}
 					case 3:
@@ -1425,6 +1427,7 @@ namespace PrileVo
 			BtnDouble.Visible = true;
 			BtnDouble.Text = "&Double";
 			blnDoubleSelected = false;
+			blnContinue = true;
 			BtnYellowBox.Visible = true;
 			lbl01.Text = "1";
 			lbl02.Text = "2";
@@ -1566,6 +1569,7 @@ namespace PrileVo
 			this.soundToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.displaySoundsSettingToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.StatBoardToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.screenSnapshotToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.AboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.scoresYearToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
 			this.label4 = new System.Windows.Forms.Label();
@@ -1785,7 +1789,8 @@ namespace PrileVo
 			// 
 			this.optionsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
 			this.soundToolStripMenuItem,
-			this.displaySoundsSettingToolStripMenuItem});
+			this.displaySoundsSettingToolStripMenuItem,
+			this.screenSnapshotToolStripMenuItem});
 			this.optionsToolStripMenuItem.Name = "optionsToolStripMenuItem";
 			this.optionsToolStripMenuItem.Size = new System.Drawing.Size(133, 41);
 			this.optionsToolStripMenuItem.Text = "&Options";
@@ -1803,6 +1808,13 @@ namespace PrileVo
 			this.displaySoundsSettingToolStripMenuItem.Size = new System.Drawing.Size(439, 48);
 			this.displaySoundsSettingToolStripMenuItem.Text = "Display Sounds Setting";
 			this.displaySoundsSettingToolStripMenuItem.Click += new System.EventHandler(this.displaySoundsSettingToolStripMenuItem_Click);
+			// 
+			// screenSnapshotToolStripMenuItem
+			// 
+			this.screenSnapshotToolStripMenuItem.Name = "screenSnapshotToolStripMenuItem";
+			this.screenSnapshotToolStripMenuItem.Size = new System.Drawing.Size(439, 48);
+			this.screenSnapshotToolStripMenuItem.Text = "Screen Snapshot";
+			this.screenSnapshotToolStripMenuItem.Click += new System.EventHandler(this.screenSnapshotToolStripMenuItem_Click);
 			// 
 			// StatBoardToolStripMenuItem
 			// 

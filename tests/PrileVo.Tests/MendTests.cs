@@ -1,0 +1,100 @@
+using System.IO;
+using System.Linq;
+using Xunit;
+
+namespace PrileVo.Tests
+{
+    public class MendTests
+    {
+        [Fact]
+        public void TheSecondGameOfASessionScoresTheSameWordsAsTheFirst()
+        {
+            Game.Run(() =>
+            {
+                using var game = new Game("Alice\n").Start();
+                game.Answer(Game.Press("OK"), Game.Press("OK"));
+                string[] words = { "CAT", "DOG", "SUN", "RED", "BIG", "HAT", "CUP", "PEN", "BOX", "FAN" };
+
+                foreach (string word in words) { game.Play(word); }
+                Assert.Equal("117", game.Text("btnScore"));
+
+                game.Menu("newToolStripMenuItem");
+                foreach (string word in words) { game.Play(word); }
+                Assert.Equal("117", game.Text("btnScore"));
+            });
+        }
+
+        [Fact]
+        public void QuitWithOneWordAnsweredYesClosesTheProgramWithSoundsOff()
+        {
+            Game.Run(() =>
+            {
+                using var game = new Game("Alice\n").Start();
+                Assert.False(Utility.wantToPlaySounds);
+                game.Answer(Game.Press("Yes"));
+                game.Play("CAT");
+
+                game.Click("BtnQuit");
+
+                Assert.Equal(new[] { "Input required" }, game.Dialogs);
+                Assert.True(game.Main.IsDisposed);
+            });
+        }
+
+        [Fact]
+        public void ABlankNameAtTheStartWithAnEmptyPlayersFileExits()
+        {
+            Game.Run(() =>
+            {
+                using var game = new Game("");
+                game.Answer(Game.Type(""), Game.Press("OK"));
+
+                game.Start();
+
+                Assert.Equal("Err101", game.Dialogs.Last());
+                Assert.Empty(File.ReadAllText("PlayersNames.txt"));
+                Assert.True(game.Main.IsDisposed);
+            });
+        }
+
+        [Fact]
+        public void ABlankNameAtTheFirstStartAsksForANameUntilAPlayerIsAddedAndANewGameStarted()
+        {
+            Game.Run(() =>
+            {
+                using var game = new Game(null);
+                game.Answer(Game.Type(""), Game.Press("OK"), Game.Press("OK"), Game.Type("Carol"), Game.Press("OK"));
+                game.Start();
+                Assert.Equal("(not supplied)", game.Text("lblstrPlayerName"));
+
+                game.Squares[0].PerformClick();
+                Assert.Equal("Input request", game.Dialogs.Last());
+                Assert.Equal("", game.Text("lblSelected"));
+
+                game.Menu("AddAPlayerToolStripMenuItem");
+                game.Menu("newToolStripMenuItem");
+                Assert.Equal("Carol", game.Text("lblstrPlayerName"));
+                game.Squares[0].PerformClick();
+                Assert.Equal(game.Squares[0].Text, game.Text("lblSelected"));
+                Assert.Equal(new[] { "Carol" }, File.ReadAllLines("PlayersNames.txt"));
+                Assert.Empty(Directory.GetFiles(".", "*.dat").Concat(Directory.GetFiles(".", "Prilevo-.ini")));
+            });
+        }
+
+        [Fact]
+        public void ScreenSnapshotSavesAPngOfTheScreenAndNamesIt()
+        {
+            Game.Run(() =>
+            {
+                using var game = new Game("Alice\n").Start();
+                game.Answer(Game.Press("OK"));
+
+                game.Menu("screenSnapshotToolStripMenuItem");
+
+                string png = Assert.Single(Directory.GetFiles(".", "*.png"));
+                Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, File.ReadAllBytes(png).Take(4));
+                Assert.Equal(new[] { "Screen snapshot taken" }, game.Dialogs);
+            });
+        }
+    }
+}
