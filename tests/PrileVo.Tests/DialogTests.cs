@@ -21,7 +21,7 @@ namespace PrileVo.Tests
                 foreach (string word in TenWords) { game.Play(word); }
 
                 // Eight words of 9, the ninth tripled and the tenth doubled: 72 + 27 + 18.
-                Assert.Equal(new[] { game.Main.Text.Substring(0, game.Main.Text.IndexOf("  ")) }, game.Dialogs);
+                Assert.Equal(new[] { Game.Header }, game.Dialogs);
                 string record = Assert.Single(File.ReadAllLines("Alice.dat"));
                 Assert.Matches(new Regex(@"^\d{4}-\d\d-\d\d \d\d:\d\d:\d\d 0117$"), record);
                 Assert.Equal("1", game.Text("lblNoGames"));
@@ -64,7 +64,7 @@ namespace PrileVo.Tests
 
                 game.Menu("AddAPlayerToolStripMenuItem");
                 Assert.Equal(new[] { "Alice", "Bob" }, File.ReadAllLines("PlayersNames.txt"));
-                Assert.Equal(new[] { "Player Name Added", "Err101" }, game.Dialogs.Where((d, i) => i % 2 == 1));
+                Assert.Equal(new[] { Game.Header, "Player Name Added", Game.Header, "Err101" }, game.Dialogs);
             });
         }
 

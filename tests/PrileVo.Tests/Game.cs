@@ -19,6 +19,8 @@ namespace PrileVo.Tests
     /// </summary>
     sealed class Game : IDisposable
     {
+        /// <summary>The title FrmMain gives its dialogs: product, company and version.</summary>
+        public const string Header = "PrileVo, by Welvavel, vers 1.0.0";
         public FrmMain Main;
         public readonly List<string> Dialogs = new();
         private readonly Queue<Action<Form>> answers = new();
