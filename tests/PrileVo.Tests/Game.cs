@@ -26,10 +26,10 @@ namespace PrileVo.Tests
         private readonly Queue<Action<Form>> answers = new();
         private readonly HashSet<Form> answered = new();
         private readonly System.Windows.Forms.Timer timer = new() { Interval = 50 };
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "prilevo-" + Guid.NewGuid().ToString("N"));
 
         public Game(string playersNames)
         {
-            string folder = Path.Combine(Path.GetTempPath(), "prilevo-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             Directory.SetCurrentDirectory(folder);
             if (playersNames != null) { File.WriteAllText("PlayersNames.txt", playersNames); }
@@ -138,6 +138,7 @@ namespace PrileVo.Tests
         {
             timer.Dispose();
             Main?.Dispose();
+            Directory.Delete(folder, true);
         }
     }
 }
