@@ -8,7 +8,7 @@ namespace PrileVo
         public FrmAskForYear(string input) : base(input)
         {
             this.Name = "FrmAskForYear";
-            this.label1.Text = "Scores year (ALL or a year):";
+            this.label1.Text = "Scores year or ALL:";
         }
 
         /// <summary>

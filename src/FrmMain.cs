@@ -145,6 +145,8 @@ namespace PrileVo
 				SVoice.SelectVoice("Microsoft Zira Desktop");
 			}
 			GetPlayerNames();
+			// Without a player the form closes, as it does for a missing word file.
+			if (string.IsNullOrEmpty(strPlayerName)) { Close(); return; }
 			lblstrPlayerName.Text = strPlayerName;
 			// This must follow GetPlayerNames because the settings file name includes the player
 			// name.
@@ -290,7 +292,7 @@ namespace PrileVo
 					GetstrPlayerNameFromUser();
 					// With an empty players file, the user must supply a name or the application
 					// exits.
-					if (string.IsNullOrEmpty(strPlayerName)) { Application.Exit(); return; }
+					if (string.IsNullOrEmpty(strPlayerName)) { return; }
 					arPNs.Add(strPlayerName);
 					WritestrPlayerNamesFile();
 				}
@@ -302,7 +304,7 @@ namespace PrileVo
 				{
 					strPlayerName = strPlayerNameFromArray();
 					strPlayerName = strPlayerName.Trim();
-					if (strPlayerName.Length == 0) { Application.Exit(); }
+					if (strPlayerName.Length == 0) { return; }
 				}
 			}
 			else

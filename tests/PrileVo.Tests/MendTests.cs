@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Xunit;
@@ -54,6 +55,23 @@ namespace PrileVo.Tests
                 Assert.Equal("Err101", game.Dialogs.Last());
                 Assert.Empty(File.ReadAllText("PlayersNames.txt"));
                 Assert.True(game.Main.IsDisposed);
+                Assert.Empty(game.Field<List<string>>("WordList3"));
+            });
+        }
+
+        [Fact]
+        public void CancellingTheChoiceOfAPlayerAtTheStartClosesBeforeTheWordListsAreRead()
+        {
+            Game.Run(() =>
+            {
+                using var game = new Game("Zoe\nYan\n");
+                game.Answer(Game.Press("Cancel"));
+
+                game.Start();
+
+                Assert.Equal(new[] { Game.Header }, game.Dialogs);
+                Assert.True(game.Main.IsDisposed);
+                Assert.Empty(game.Field<List<string>>("WordList3"));
             });
         }
 
