@@ -291,10 +291,8 @@ namespace PrileVo
 				{
 					GetstrPlayerNameFromUser();
 					// With an empty players file, the user must supply a name or the application
-					// exits.
+					// exits. GetstrPlayerNameFromUser has already added and saved it.
 					if (string.IsNullOrEmpty(strPlayerName)) { return; }
-					arPNs.Add(strPlayerName);
-					WritestrPlayerNamesFile();
 				}
 				else if (arPNs.Count == 1)
 				{
@@ -310,8 +308,7 @@ namespace PrileVo
 			else
 			{
 				GetstrPlayerNameFromUser();
-				// Without a name, MyButtonHandler asks for one until a player is added and a new
-				// game is started.
+				// Without a name, MyButtonHandler asks for one until a player is added.
 				strPlayerName ??= "(not supplied)";
 			}
 			GetStats();
@@ -699,7 +696,7 @@ namespace PrileVo
 			// A highlighted square is already part of the selection, so nothing is added.
 			if (bSqu[sqno].BackColor        == Color.Yellow) { return; }
 			// The cap counts characters in the selection, so "Qu" uses two of them.
-			if (lblSelected.Text.Length     == PrileVo.Utility.MAXLETTERS)
+			if (lblSelected.Text.Length + bSqu[sqno].Text.Length > PrileVo.Utility.MAXLETTERS)
 			{
 				lblStatus.Text              = PrileVo.Utility.MAXLETTERS.ToString() + " is the maximum number of letters you can choose";
 				strFN                       = Path.Combine(PrileVo.Utility.strSupportFilePath, "buzzer.wav");
@@ -1123,6 +1120,7 @@ namespace PrileVo
 							SnarkyComment(3);
 							FrmDlgEOG frm = new FrmDlgEOG(lblstrPlayerName.Text, ActualGameScore, strFormHeader, strScoresYear);
 							frm.ShowDialog(this);
+							noTurns            = 0;
 						}
 						break;
 					}
@@ -1134,6 +1132,7 @@ namespace PrileVo
         {
 			FrmDlgEOG frm           = new FrmDlgEOG(lblstrPlayerName.Text, ActualGameScore, strFormHeader, strScoresYear);
 			frm.ShowDialog(this);
+			frm.Dispose();
 			// After the end-of-game dialog, Submit and Clear stay disabled until a new game is
 			// started.
 			btnSubmit.Enabled       = false;        // Dont start a new game after having showed the giant balloons
@@ -1146,7 +1145,7 @@ namespace PrileVo
 		{
 			if (PrileVo.Utility.wantToPlaySounds)
 			{
-				SpeechSynthesizer syn = new SpeechSynthesizer();
+				using SpeechSynthesizer syn = new SpeechSynthesizer();
 
 				syn.SetOutputToDefaultAudioDevice();
 				syn.SelectVoice("Microsoft Zira Desktop");
@@ -1204,12 +1203,14 @@ namespace PrileVo
         private void ExitToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 				ProcessINI("W");  ProcessEndOfGame(3);
-				Close();
 		}
 
 		private void AddAPlayerToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			GetstrPlayerNameFromUser();
+			// The added player is now the current one, as after Pick a Player.
+			lblstrPlayerName.Text       = strPlayerName;
+			GetStats();
 		}
 
 		private void PickAPlayerToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1223,6 +1224,9 @@ namespace PrileVo
 				return;
 			}
 			lblstrPlayerName.Text       = strPlayerName;
+			// The chosen player's own settings replace the last player's.
+			ProcessINI("R");
+			if (intScoresYear == 0) { scoresYearToolStripMenuItem1.Text = "ScoresYear=ALL"; }
 			GetStats();
 			if (PrileVo.Utility.wantToPlaySounds)
 			{
@@ -1459,6 +1463,8 @@ namespace PrileVo
         private void NewToolStripMenuItem_Click(object sender, EventArgs e)
         {
 			ProcessEndOfGame(2);
+			// A game that the player chose to keep still has its turns, so it goes on.
+			if (noTurns > 0 && noTurns < MAXTURNS) { return; }
 			// Setting the count to -1 here means the increment in CommonNewGameRtn brings it to 0.
 			// Starting a game from the menu therefore resets the consecutive-dump count, while the
 			// yellow box adds one.

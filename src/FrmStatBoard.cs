@@ -38,8 +38,9 @@ namespace PrileVo
 
         /// <summary>
         /// Reads "&lt;player&gt;.dat" from the current directory and creates it empty if it is
-        /// missing. A year of "0" keeps every line. Any other year keeps only lines whose first
-        /// four characters match it. A non-numeric year throws in Convert.ToInt32.
+        /// missing. Lines too short to hold a score are skipped. Of the rest, a year of "0" keeps
+        /// every line. Any other year keeps only lines whose first four characters match it. A
+        /// non-numeric year throws in Convert.ToInt32.
         /// </summary>
         public FrmStatBoard(string PassedstrPlayerName, string input, string strScoresYear)
         {
@@ -66,9 +67,9 @@ namespace PrileVo
             {
                 while ((strLine = reader.ReadLine()) != null)
                 {
-                    // The || short-circuits, so Substring is skipped when the year is 0. Otherwise
-                    // a line shorter than four characters throws here.
-                    if (Convert.ToInt32(strScoresYear) == 0 || strScoresYear == strLine.Substring(0, 4))
+                    // A record holds its score after character 20, so a blank or shorter line is
+                    // left out before the year is compared.
+                    if (strLine.Length > 20 && (Convert.ToInt32(strScoresYear) == 0 || strScoresYear == strLine.Substring(0, 4)))
                     {
                         scoreList.Add(strLine);
                     }
@@ -138,7 +139,7 @@ namespace PrileVo
                         fltTotScore += Utility.ThisScore(scoreList[i]);
                     }
                 }
-                // Always divides by 10, even when some of the ten entries are skipped for length.
+                // Divides by 10: the constructor has already left out the lines too short to count.
                 fltAverage = fltTotScore / 10f;
                 scoreList.Reverse();
             }

@@ -15,7 +15,7 @@ namespace System.Speech.Synthesis
         }
     }
 
-    public class SpeechSynthesizer
+    public class SpeechSynthesizer : IDisposable
     {
         private const string InstalledVoice = "Microsoft Zira Desktop";
 
@@ -36,6 +36,12 @@ namespace System.Speech.Synthesis
         {
             using Process espeak = StartEspeak(textToSpeak);
             espeak.WaitForExit();
+        }
+
+        // Each espeak-ng process is released when it is started or has finished, so nothing is
+        // left to free here.
+        public void Dispose()
+        {
         }
 
         public void SpeakAsync(Prompt prompt)

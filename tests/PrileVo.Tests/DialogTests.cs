@@ -52,15 +52,18 @@ namespace PrileVo.Tests
         }
 
         [Fact]
-        public void AddAPlayerWritesTheNameToThePlayersFileAndABlankNameAddsNothing()
+        public void AddAPlayerWritesTheNameToThePlayersFileMakesItCurrentAndABlankNameAddsNothing()
         {
             Game.Run(() =>
             {
                 using var game = new Game("Alice\n").Start();
+                File.WriteAllLines("Bob.dat", new[] { "2025-03-01 10:00:00 0030" });
                 game.Answer(Game.Type("Bob"), Game.Press("OK"), Game.Type("  "), Game.Press("OK"));
 
                 game.Menu("AddAPlayerToolStripMenuItem");
                 Assert.Equal(new[] { "Alice", "Bob" }, File.ReadAllLines("PlayersNames.txt"));
+                Assert.Equal("Bob", game.Text("lblstrPlayerName"));
+                Assert.Equal("1", game.Text("lblNoGames"));
 
                 game.Menu("AddAPlayerToolStripMenuItem");
                 Assert.Equal(new[] { "Alice", "Bob" }, File.ReadAllLines("PlayersNames.txt"));
@@ -124,6 +127,8 @@ namespace PrileVo.Tests
                 using var game = new Game("Alice\n");
                 File.WriteAllLines("Alice.dat", new[] { "2025-03-01 10:00:00 0100", "2025-03-02 11:00:00 0040", "2025-03-03 12:00:00 0070" });
                 game.Start();
+                // A blank line that reaches the file after the start is left out.
+                File.AppendAllText("Alice.dat", "\n");
                 string[] shown = null;
                 game.Answer(board =>
                 {

@@ -43,6 +43,27 @@ namespace PrileVo.Tests
         }
 
         [Fact]
+        public void NewOrExitAnsweredNoKeepsTheGameInProgress()
+        {
+            Game.Run(() =>
+            {
+                using var game = new Game("Alice\n").Start();
+                game.Answer(Game.Press("No"), Game.Press("No"));
+                foreach (string word in new[] { "CAT", "DOG", "SUN" }) { game.Play(word); }
+                string board = string.Concat(game.Squares.Select(s => s.Text));
+
+                game.Menu("newToolStripMenuItem");
+                game.Menu("exitToolStripMenuItem");
+
+                Assert.Equal(new[] { "Input required", "Input required" }, game.Dialogs);
+                Assert.False(game.Main.IsDisposed);
+                Assert.Equal("27", game.Text("btnScore"));
+                Assert.Equal(board, string.Concat(game.Squares.Select(s => s.Text)));
+                Assert.False(File.Exists("Alice.dat"));
+            });
+        }
+
+        [Fact]
         public void ABlankNameAtTheStartWithAnEmptyPlayersFileExits()
         {
             Game.Run(() =>
