@@ -1226,7 +1226,6 @@ namespace PrileVo
 			lblstrPlayerName.Text       = strPlayerName;
 			// The chosen player's own settings replace the last player's.
 			ProcessINI("R");
-			if (intScoresYear == 0) { scoresYearToolStripMenuItem1.Text = "ScoresYear=ALL"; }
 			GetStats();
 			if (PrileVo.Utility.wantToPlaySounds)
 			{
@@ -1315,7 +1314,7 @@ namespace PrileVo
 						// A missing or blank ScoresYear falls back to the current year.
 						if (strScoresYear.Trim() == "") { strScoresYear = DateTime.Now.Year.ToString(); }
 						intScoresYear = Convert.ToInt32(strScoresYear);
-						scoresYearToolStripMenuItem1.Text = "ScoresYear=" + strScoresYear;
+						scoresYearToolStripMenuItem1.Text = intScoresYear == 0 ? "ScoresYear=ALL" : "ScoresYear=" + strScoresYear;
 					}
 				}
 				else { PrileVo.Utility.wantToPlaySounds = false; }
