@@ -837,7 +837,7 @@ namespace PrileVo
 			}
 				// On the tenth word every bonus still visible is applied. Example: with Double
 				// left, a 4-letter word scores 16×2 = 32.
-				if (noTurns == 10)
+				if (noTurns == MAXTURNS)
 				{  if (BtnDouble.Visible) { RegisterDouble(); }
 					if (BtnTriple.Visible) { RegisterTriple(); }
 				}
@@ -857,7 +857,7 @@ namespace PrileVo
 			}
 			// The tenth accepted word ends the game. The projected-score line is then left blank
 			// instead of being updated.
-			if (noTurns == 10)
+			if (noTurns == MAXTURNS)
 			{
 				lblHPS.Text     = "";
 				intGamesDumped  = 0;
@@ -1034,9 +1034,7 @@ namespace PrileVo
 						}
 						break;
 					}
-				// This is the local MAXLETTERS (10), which here stands for the tenth accepted
-				// word.
-				case MAXLETTERS:                                    // just got to the end of the game
+				case MAXTURNS:                                      // just got to the end of the game
 					{
 						SnarkyComment(1);
 						Close();
@@ -1099,7 +1097,7 @@ namespace PrileVo
 						}
 						break;
 					}
-				case 10:                                    // just got to the end of the game
+				case MAXTURNS:                              // just got to the end of the game
 					{
 
 						break;
@@ -1357,7 +1355,7 @@ namespace PrileVo
 			// An unused Double counts as one extra turn and an unused Triple as two, since they
 			// add one or two more copies of a word score. Example: after 4 words with both still
 			// visible, noleft = 6 + 1 + 2 = 9.
-			int noleft                      = 10 - noTurns;
+			int noleft                      = MAXTURNS - noTurns;
 			if (BtnDouble.Visible)  {++noleft;}
 			if (BtnTriple.Visible)  {noleft+=2;}
 			// The player's historical average is truncated, and the highest band it exceeds sets
