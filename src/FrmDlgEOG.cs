@@ -8,11 +8,11 @@ namespace PrileVo
 {
     public class FrmDlgEOG : Form
     {
-        private string MystrPlayerName;
+        private string MyPlayerName;
         private string _input;
         private System.ComponentModel.IContainer components = null;
         private Label label1;
-        private TextBox tbstrPlayerName;
+        private TextBox tbPlayerName;
         private Label label2;
         private TextBox tbScore;
         private Button BtnOK;
@@ -23,17 +23,17 @@ namespace PrileVo
         /// score formatted "0000". The line is 24 characters, 25 for a negative score, and sorting
         /// the file sorts its games by time. Every game is recorded, whatever the scores year.
         /// </summary>
-        public FrmDlgEOG(string PassedstrPlayerName, int intScore, string input, string strScoresYear)
+        public FrmDlgEOG(string PassedPlayerName, int intScore, string input, string strScoresYear)
         {
             _input = input;
             InitializeComponent();
             this.Text = _input;
-            MystrPlayerName = PassedstrPlayerName;
-            tbstrPlayerName.Text = MystrPlayerName;
+            MyPlayerName = PassedPlayerName;
+            tbPlayerName.Text = MyPlayerName;
             tbScore.Text = intScore.ToString();
 
             string strRecord = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + " " + intScore.ToString("0000");
-            File.AppendAllText(MystrPlayerName + ".dat", strRecord + Environment.NewLine);
+            File.AppendAllText(MyPlayerName + ".dat", strRecord + Environment.NewLine);
         }
 
         protected override void Dispose(bool disposing)
@@ -48,7 +48,7 @@ namespace PrileVo
         private void InitializeComponent()
         {
             this.label1 = new Label();
-            this.tbstrPlayerName = new TextBox();
+            this.tbPlayerName = new TextBox();
             this.label2 = new Label();
             this.tbScore = new TextBox();
             this.BtnOK = new Button();
@@ -64,17 +64,17 @@ namespace PrileVo
             this.label1.TabIndex = 0;
             this.label1.Text = "Game over for:";
             // 
-            // tbstrPlayerName
+            // tbPlayerName
             // 
-            this.tbstrPlayerName.BackColor = Color.Lime;
-            this.tbstrPlayerName.CausesValidation = false;
-            this.tbstrPlayerName.Font = new Font("Microsoft Sans Serif", 13.8F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.tbstrPlayerName.Location = new Point(250, 32);
-            this.tbstrPlayerName.Name = "tbstrPlayerName";
-            this.tbstrPlayerName.ReadOnly = true;
-            this.tbstrPlayerName.Size = new Size(188, 34);
-            this.tbstrPlayerName.TabIndex = 1;
-            this.tbstrPlayerName.TextAlign = HorizontalAlignment.Center;
+            this.tbPlayerName.BackColor = Color.Lime;
+            this.tbPlayerName.CausesValidation = false;
+            this.tbPlayerName.Font = new Font("Microsoft Sans Serif", 13.8F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.tbPlayerName.Location = new Point(250, 32);
+            this.tbPlayerName.Name = "tbPlayerName";
+            this.tbPlayerName.ReadOnly = true;
+            this.tbPlayerName.Size = new Size(188, 34);
+            this.tbPlayerName.TabIndex = 1;
+            this.tbPlayerName.TextAlign = HorizontalAlignment.Center;
             // 
             // label2
             // 
@@ -120,7 +120,7 @@ namespace PrileVo
             this.Controls.Add(this.BtnOK);
             this.Controls.Add(this.tbScore);
             this.Controls.Add(this.label2);
-            this.Controls.Add(this.tbstrPlayerName);
+            this.Controls.Add(this.tbPlayerName);
             this.Controls.Add(this.label1);
             this.Name = "FrmDlgEOG";
             this.Text = "FrmDlgEOG";

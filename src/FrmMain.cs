@@ -82,7 +82,7 @@ namespace PrileVo
 		private System.Windows.Forms.ToolStripMenuItem optionsToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem AboutToolStripMenuItem;
 		private System.Windows.Forms.Label label4;
-		private System.Windows.Forms.Label lblstrPlayerName;
+		private System.Windows.Forms.Label lblPlayerName;
 		private System.Windows.Forms.ToolStripMenuItem soundToolStripMenuItem;
 		private System.Windows.Forms.Label label5;
 		private System.Windows.Forms.Label lblPlayerAvg;
@@ -147,7 +147,7 @@ namespace PrileVo
 			GetPlayerNames();
 			// Without a player the form closes, as it does for a missing word file.
 			if (string.IsNullOrEmpty(strPlayerName)) { Close(); return; }
-			lblstrPlayerName.Text = strPlayerName;
+			lblPlayerName.Text = strPlayerName;
 			// This must follow GetPlayerNames because the settings file name includes the player
 			// name.
 			ProcessINI("R");
@@ -289,9 +289,9 @@ namespace PrileVo
 				ReadPlayersNamesFile();
 				if (arPNs.Count == 0)
 				{
-					GetstrPlayerNameFromUser();
+					GetPlayerNameFromUser();
 					// With an empty players file, the user must supply a name or the application
-					// exits. GetstrPlayerNameFromUser has already added and saved it.
+					// exits. GetPlayerNameFromUser has already added and saved it.
 					if (string.IsNullOrEmpty(strPlayerName)) { return; }
 				}
 				else if (arPNs.Count == 1)
@@ -300,14 +300,14 @@ namespace PrileVo
 				}
 				else if (arPNs.Count > 1)
 				{
-					strPlayerName = strPlayerNameFromArray();
+					strPlayerName = PlayerNameFromArray();
 					strPlayerName = strPlayerName.Trim();
 					if (strPlayerName.Length == 0) { return; }
 				}
 			}
 			else
 			{
-				GetstrPlayerNameFromUser();
+				GetPlayerNameFromUser();
 				// Without a name, MyButtonHandler asks for one until a player is added.
 				strPlayerName ??= "(not supplied)";
 			}
@@ -398,7 +398,7 @@ namespace PrileVo
             sr.Close();
         }
 
-        private void     GetstrPlayerNameFromUser()
+        private void     GetPlayerNameFromUser()
 		{
 			var frmN                        = new FrmAskForName(strFormHeader);
 			if (frmN.ShowDialog(this) == DialogResult.OK)
@@ -415,14 +415,14 @@ namespace PrileVo
 						"Player Name Added", MessageBoxButtons.OK, MessageBoxIcon.Information);
 					strPlayerName            = result;
 					arPNs.Add(strPlayerName);
-					WritestrPlayerNamesFile();
+					WritePlayerNamesFile();
 					frmN.Close();
 				}
 			}
 			frmN.Dispose();
 		}
 
-		private void WritestrPlayerNamesFile()
+		private void WritePlayerNamesFile()
 		{
 			using StreamWriter sw        = new(pnFN);
 			foreach (string s            in arPNs)
@@ -431,7 +431,7 @@ namespace PrileVo
 			}
 		}
 
-		private string strPlayerNameFromArray()
+		private string PlayerNameFromArray()
 		{
 			var frmC                     = new FrmChooseAPlayer(strFormHeader);
 			frmC.LoadArray(arPNs);
@@ -555,7 +555,7 @@ namespace PrileVo
 
 		private void MyButtonHandler(object sender, EventArgs e)
 		{
-			if (lblstrPlayerName.Text == "(not supplied)")
+			if (lblPlayerName.Text == "(not supplied)")
             {
 				MessageBox.Show("Please choose a Player Name.", "Input request", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return;
@@ -1054,7 +1054,7 @@ namespace PrileVo
 							intGamesDumped++;
 							ProcessINI("W");
 							SnarkyComment(3);
-							FrmDlgEOG frm           = new FrmDlgEOG(lblstrPlayerName.Text, ActualGameScore, strFormHeader, strScoresYear);
+							FrmDlgEOG frm           = new FrmDlgEOG(lblPlayerName.Text, ActualGameScore, strFormHeader, strScoresYear);
 							frm.ShowDialog(this);
 							btnSubmit.Enabled       = false; BtnClear.Enabled = false;
 							Close();
@@ -1116,7 +1116,7 @@ namespace PrileVo
 							intGamesDumped++;
 							ProcessINI("W");
 							SnarkyComment(3);
-							FrmDlgEOG frm = new FrmDlgEOG(lblstrPlayerName.Text, ActualGameScore, strFormHeader, strScoresYear);
+							FrmDlgEOG frm = new FrmDlgEOG(lblPlayerName.Text, ActualGameScore, strFormHeader, strScoresYear);
 							frm.ShowDialog(this);
 							noTurns            = 0;
 						}
@@ -1128,7 +1128,7 @@ namespace PrileVo
 
 		private void ProcessEOG4()
         {
-			FrmDlgEOG frm           = new FrmDlgEOG(lblstrPlayerName.Text, ActualGameScore, strFormHeader, strScoresYear);
+			FrmDlgEOG frm           = new FrmDlgEOG(lblPlayerName.Text, ActualGameScore, strFormHeader, strScoresYear);
 			frm.ShowDialog(this);
 			frm.Dispose();
 			// After the end-of-game dialog, Submit and Clear stay disabled until a new game is
@@ -1205,15 +1205,15 @@ namespace PrileVo
 
 		private void AddAPlayerToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			GetstrPlayerNameFromUser();
+			GetPlayerNameFromUser();
 			// The added player is now the current one, as after Pick a Player.
-			lblstrPlayerName.Text       = strPlayerName;
+			lblPlayerName.Text          = strPlayerName;
 			GetStats();
 		}
 
 		private void PickAPlayerToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			strPlayerName               = strPlayerNameFromArray();
+			strPlayerName               = PlayerNameFromArray();
 			strPlayerName               = strPlayerName.Trim();
 			// Cancelling the pick disables play and exits the application.
 			if (strPlayerName.Length    == 0) { btnSubmit.Enabled = false;  BtnClear.Enabled = false;
@@ -1221,7 +1221,7 @@ namespace PrileVo
 				Application.Exit();
 				return;
 			}
-			lblstrPlayerName.Text       = strPlayerName;
+			lblPlayerName.Text          = strPlayerName;
 			// The chosen player's own settings replace the last player's.
 			ProcessINI("R");
 			GetStats();
@@ -1259,7 +1259,7 @@ namespace PrileVo
 
         private void StatBoardToolStripMenuItem_Click(object sender, EventArgs e)
         {
-			FrmStatBoard frm           = new FrmStatBoard(lblstrPlayerName.Text, strFormHeader, strScoresYear);
+			FrmStatBoard frm           = new FrmStatBoard(lblPlayerName.Text, strFormHeader, strScoresYear);
 			frm.ShowDialog(this);
 		}
 
@@ -1419,7 +1419,7 @@ namespace PrileVo
 			lbAcceptedWords.Items.Clear();
 			InitializeBoard();
 			BtnClear.PerformClick();
-			lblstrPlayerName.Text = strPlayerName;
+			lblPlayerName.Text = strPlayerName;
 			btnSubmit.Enabled = true;
 			BtnClear.Enabled = true;
 			lblStatus.Text = "";
@@ -1578,7 +1578,7 @@ namespace PrileVo
 			this.AboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.scoresYearToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
 			this.label4 = new System.Windows.Forms.Label();
-			this.lblstrPlayerName = new System.Windows.Forms.Label();
+			this.lblPlayerName = new System.Windows.Forms.Label();
 			this.label5 = new System.Windows.Forms.Label();
 			this.lblPlayerAvg = new System.Windows.Forms.Label();
 			this.lblLowGame = new System.Windows.Forms.Label();
@@ -1853,16 +1853,16 @@ namespace PrileVo
 			this.label4.TabIndex = 22;
 			this.label4.Text = "Player name:";
 			// 
-			// lblstrPlayerName
+			// lblPlayerName
 			// 
-			this.lblstrPlayerName.AutoSize = true;
-			this.lblstrPlayerName.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.lblstrPlayerName.Location = new System.Drawing.Point(219, 60);
-			this.lblstrPlayerName.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
-			this.lblstrPlayerName.Name = "lblstrPlayerName";
-			this.lblstrPlayerName.Size = new System.Drawing.Size(273, 48);
-			this.lblstrPlayerName.TabIndex = 21;
-			this.lblstrPlayerName.Text = "(not selected)";
+			this.lblPlayerName.AutoSize = true;
+			this.lblPlayerName.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblPlayerName.Location = new System.Drawing.Point(219, 60);
+			this.lblPlayerName.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
+			this.lblPlayerName.Name = "lblPlayerName";
+			this.lblPlayerName.Size = new System.Drawing.Size(273, 48);
+			this.lblPlayerName.TabIndex = 21;
+			this.lblPlayerName.Text = "(not selected)";
 			// 
 			// label5
 			// 
@@ -2176,7 +2176,7 @@ namespace PrileVo
 			this.Controls.Add(this.lblPlayerAvg);
 			this.Controls.Add(this.label5);
 			this.Controls.Add(this.label4);
-			this.Controls.Add(this.lblstrPlayerName);
+			this.Controls.Add(this.lblPlayerName);
 			this.Controls.Add(this.label3);
 			this.Controls.Add(this.lbAcceptedWords);
 			this.Controls.Add(this.label2);

@@ -8,7 +8,7 @@ namespace PrileVo
 {
     public class FrmStatBoard : Form
     {
-        private string MystrPlayerName;
+        private string MyPlayerName;
         private string _input;
         private int intNoGames;
         private float fltAvgBefore;
@@ -25,7 +25,7 @@ namespace PrileVo
         private Label label3;
         private TextBox tbAvgOL10G;
         private TextBox tbAvgBefore;
-        private TextBox tbstrPlayerName;
+        private TextBox tbPlayerName;
         private Label label4;
         private Button BtnOK;
         private Label label1;
@@ -42,15 +42,15 @@ namespace PrileVo
         /// every line. Any other year keeps only lines whose first four characters match it. A
         /// non-numeric year throws in Convert.ToInt32.
         /// </summary>
-        public FrmStatBoard(string PassedstrPlayerName, string input, string strScoresYear)
+        public FrmStatBoard(string PassedPlayerName, string input, string strScoresYear)
         {
             _input = input;
             InitializeComponent();
             this.Text = _input;
-            MystrPlayerName = PassedstrPlayerName;
-            tbstrPlayerName.Text = MystrPlayerName;
+            MyPlayerName = PassedPlayerName;
+            tbPlayerName.Text = MyPlayerName;
 
-            string strFileName = MystrPlayerName + ".dat";
+            string strFileName = MyPlayerName + ".dat";
             if (File.Exists(strFileName))
             {
                 File.ReadAllText(strFileName);
@@ -287,7 +287,7 @@ namespace PrileVo
             this.label3 = new Label();
             this.tbAvgOL10G = new TextBox();
             this.tbAvgBefore = new TextBox();
-            this.tbstrPlayerName = new TextBox();
+            this.tbPlayerName = new TextBox();
             this.label4 = new Label();
             this.BtnOK = new Button();
             this.label1 = new Label();
@@ -422,17 +422,17 @@ namespace PrileVo
             this.tbAvgBefore.TabIndex = 52;
             this.tbAvgBefore.TextAlign = HorizontalAlignment.Center;
             // 
-            // tbstrPlayerName
+            // tbPlayerName
             // 
-            this.tbstrPlayerName.BackColor = Color.Lime;
-            this.tbstrPlayerName.CausesValidation = false;
-            this.tbstrPlayerName.Font = new Font("Microsoft Sans Serif", 13.8F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.tbstrPlayerName.Location = new Point(373, 32);
-            this.tbstrPlayerName.Name = "tbstrPlayerName";
-            this.tbstrPlayerName.ReadOnly = true;
-            this.tbstrPlayerName.Size = new Size(188, 34);
-            this.tbstrPlayerName.TabIndex = 50;
-            this.tbstrPlayerName.TextAlign = HorizontalAlignment.Center;
+            this.tbPlayerName.BackColor = Color.Lime;
+            this.tbPlayerName.CausesValidation = false;
+            this.tbPlayerName.Font = new Font("Microsoft Sans Serif", 13.8F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.tbPlayerName.Location = new Point(373, 32);
+            this.tbPlayerName.Name = "tbPlayerName";
+            this.tbPlayerName.ReadOnly = true;
+            this.tbPlayerName.Size = new Size(188, 34);
+            this.tbPlayerName.TabIndex = 50;
+            this.tbPlayerName.TextAlign = HorizontalAlignment.Center;
             // 
             // label4
             // 
@@ -544,7 +544,7 @@ namespace PrileVo
             this.Controls.Add(this.label3);
             this.Controls.Add(this.tbAvgOL10G);
             this.Controls.Add(this.tbAvgBefore);
-            this.Controls.Add(this.tbstrPlayerName);
+            this.Controls.Add(this.tbPlayerName);
             this.Controls.Add(this.label4);
             this.Controls.Add(this.BtnOK);
             this.Controls.Add(this.label1);

@@ -62,7 +62,7 @@ namespace PrileVo.Tests
 
                 game.Menu("AddAPlayerToolStripMenuItem");
                 Assert.Equal(new[] { "Alice", "Bob" }, File.ReadAllLines("PlayersNames.txt"));
-                Assert.Equal("Bob", game.Text("lblstrPlayerName"));
+                Assert.Equal("Bob", game.Text("lblPlayerName"));
                 Assert.Equal("1", game.Text("lblNoGames"));
 
                 game.Menu("AddAPlayerToolStripMenuItem");
@@ -80,12 +80,12 @@ namespace PrileVo.Tests
                 File.WriteAllLines("Bob.dat", new[] { "2025-03-01 10:00:00 0030", "2025-03-02 10:00:00 0090" });
                 game.Answer(Game.Choose("Alice"), Game.Choose("Bob"));
                 game.Start();
-                Assert.Equal("Alice", game.Text("lblstrPlayerName"));
+                Assert.Equal("Alice", game.Text("lblPlayerName"));
                 Assert.Equal("0", game.Text("lblNoGames"));
 
                 game.Menu("PickAPlayerToolStripMenuItem");
 
-                Assert.Equal("Bob", game.Text("lblstrPlayerName"));
+                Assert.Equal("Bob", game.Text("lblPlayerName"));
                 Assert.Equal("2", game.Text("lblNoGames"));
                 Assert.Equal("90", game.Text("lblHighGame"));
                 Assert.Equal("60.000", game.Text("lblPlayerAvg"));

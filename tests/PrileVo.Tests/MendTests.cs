@@ -104,7 +104,7 @@ namespace PrileVo.Tests
                 using var game = new Game(null);
                 game.Answer(Game.Type(""), Game.Press("OK"), Game.Press("OK"), Game.Type("Carol"), Game.Press("OK"));
                 game.Start();
-                Assert.Equal("(not supplied)", game.Text("lblstrPlayerName"));
+                Assert.Equal("(not supplied)", game.Text("lblPlayerName"));
 
                 game.Squares[0].PerformClick();
                 Assert.Equal("Input request", game.Dialogs.Last());
@@ -112,7 +112,7 @@ namespace PrileVo.Tests
 
                 game.Menu("AddAPlayerToolStripMenuItem");
                 game.Menu("newToolStripMenuItem");
-                Assert.Equal("Carol", game.Text("lblstrPlayerName"));
+                Assert.Equal("Carol", game.Text("lblPlayerName"));
                 game.Squares[0].PerformClick();
                 Assert.Equal(game.Squares[0].Text, game.Text("lblSelected"));
                 Assert.Equal(new[] { "Carol" }, File.ReadAllLines("PlayersNames.txt"));

@@ -24,7 +24,7 @@ namespace PrileVo.Tests
                 Assert.Contains("CAUTION", game.Field<List<string>>("WordList7"));
                 string dealt = string.Concat(game.Squares.Select(s => s.Text == "Qu" ? "Q" : s.Text).OrderBy(c => c));
                 Assert.Equal("AAAAAAAAABBCCDDDDEEEEEEEEEEEFFGGGHHIIIIIIIIJKLLLLMMNNNNNNOOOOOOOOPPQRRRRRRSSSSTTTTTTUUUUVVWWXYYZ", dealt);
-                Assert.Equal("Alice", game.Text("lblstrPlayerName"));
+                Assert.Equal("Alice", game.Text("lblPlayerName"));
                 Assert.Equal("2", game.Text("lblNoGames"));
                 Assert.Equal("100", game.Text("lblHighGame"));
                 Assert.Equal("50", game.Text("lblLowGame"));
