@@ -499,12 +499,12 @@ namespace PrileVo
 			// the board is a shuffle of this pool and every letter is used exactly once. If the
 			// pool had fewer than 96 letters, the indexing would fail once it ran empty.
 			string alpha                    = new("AAAAAAAAABBCCDDDDEEEEEEEEEEEFFGGGHHIIIIIIIIJKLLLLMMNNNNNNOOOOOOOOPPQRRRRRRSSSSTTTTTTUUUUVVWWXYYZ".ToCharArray());
-			Font strFont                    = new("Comic Sans Serif", 14, FontStyle.Regular);
-			Font strFontNarrow              = new("Comic Sans Serif", 12, FontStyle.Regular);
+			Font letterFont                 = new("Comic Sans Serif", 14, FontStyle.Regular);
+			Font letterFontNarrow           = new("Comic Sans Serif", 12, FontStyle.Regular);
 			Random RNG                      = new();
 			for (int k                      = 0; k < 96; k++)
 			{
-				bSqu[k].Font                = strFont;
+				bSqu[k].Font                = letterFont;
 				int lengthAlpha             = alpha.Length;
 				int idx                     = RNG.Next(0, lengthAlpha);
 				char chr                    = alpha[idx];
@@ -512,7 +512,7 @@ namespace PrileVo
 				bSqu[k].Text                = Char.ToString(chr);
 				// "Qu" puts two characters into the selection, so this square counts as two
 				// letters for the word-length check, the list lookup and the score.
-				if (bSqu[k].Text == "Q")       { bSqu[k].Text = "Qu"; bSqu[k].Font = strFontNarrow; }
+				if (bSqu[k].Text == "Q")       { bSqu[k].Text = "Qu"; bSqu[k].Font = letterFontNarrow; }
 			}
 			btnScore.Text                   = "0";
 			ActualGameScore                 = 0;
