@@ -1330,7 +1330,7 @@ namespace PrileVo
 			}
 		}
 
-		private Bitmap TakingScreenshotEx1()
+		private Bitmap TakeScreenshot()
 		{
 			Bitmap screenShot                   = new(
 			Screen.PrimaryScreen.Bounds.Width,
@@ -1471,7 +1471,7 @@ namespace PrileVo
 
 		private void screenSnapshotToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			Bitmap bm                   = TakingScreenshotEx1();
+			Bitmap bm                   = TakeScreenshot();
 			//save to file
 
 			string filename             =  DateTime.Now.ToString("yyyyMMdd-HHmmsss")+ ".png";
