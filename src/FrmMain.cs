@@ -135,7 +135,7 @@ namespace PrileVo
 			}
 		}
 
-		private void Form1_Load(object sender, EventArgs e)
+		private void FrmMain_Load(object sender, EventArgs e)
 		{
 			strFormHeader = string.Format("{0}, by {1}, vers {2}", Application.ProductName, Application.CompanyName, Application.ProductVersion.Substring(0, Application.ProductVersion.Length));
 			lblSelected.Text = "";
@@ -2195,7 +2195,7 @@ namespace PrileVo
 			this.MaximizeBox = false;
 			this.Name = "FrmMain";
 			this.Text = "FrmMain";
-			this.Load += new System.EventHandler(this.Form1_Load);
+			this.Load += new System.EventHandler(this.FrmMain_Load);
 			this.MenuStr.ResumeLayout(false);
 			this.MenuStr.PerformLayout();
 			this.ResumeLayout(false);
