@@ -5,18 +5,18 @@ namespace PrileVo
 {
     public class FrmAskForName : Form
     {
-        private string _input;
+        private string _formHeader;
         private System.ComponentModel.IContainer components = null;
         protected Label label1;
         private TextBox tbName;
         private Button BtnOK;
         private Button BtnCancel;
 
-        public FrmAskForName(string input)
+        public FrmAskForName(string formHeader)
         {
-            _input = input;
+            _formHeader = formHeader;
             InitializeComponent();
-            this.Text = _input;
+            this.Text = _formHeader;
         }
 
         /// <summary>

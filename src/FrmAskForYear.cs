@@ -5,7 +5,7 @@ namespace PrileVo
     /// </summary>
     public class FrmAskForYear : FrmAskForName
     {
-        public FrmAskForYear(string input) : base(input)
+        public FrmAskForYear(string formHeader) : base(formHeader)
         {
             this.Name = "FrmAskForYear";
             this.label1.Text = "Scores year or ALL:";

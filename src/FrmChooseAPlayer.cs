@@ -6,18 +6,18 @@ namespace PrileVo
 {
     public class FrmChooseAPlayer : Form
     {
-        private string _input;
+        private string _formHeader;
         private System.ComponentModel.IContainer components = null;
         private Label label1;
         private ListBox lbPlayers;
         private Button BtnOK;
         private Button BtnCancel;
 
-        public FrmChooseAPlayer(string input)
+        public FrmChooseAPlayer(string formHeader)
         {
-            _input = input;
+            _formHeader = formHeader;
             InitializeComponent();
-            this.Text = _input;
+            this.Text = _formHeader;
         }
 
         public void LoadArray(List<string> arPNs)

@@ -9,7 +9,7 @@ namespace PrileVo
     public class FrmDlgEOG : Form
     {
         private string MyPlayerName;
-        private string _input;
+        private string _formHeader;
         private System.ComponentModel.IContainer components = null;
         private Label label1;
         private TextBox tbPlayerName;
@@ -23,11 +23,11 @@ namespace PrileVo
         /// score formatted "0000". The line is 24 characters, 25 for a negative score, and sorting
         /// the file sorts its games by time. Every game is recorded, whatever the scores year.
         /// </summary>
-        public FrmDlgEOG(string PassedPlayerName, int intScore, string input, string strScoresYear)
+        public FrmDlgEOG(string PassedPlayerName, int intScore, string formHeader, string strScoresYear)
         {
-            _input = input;
+            _formHeader = formHeader;
             InitializeComponent();
-            this.Text = _input;
+            this.Text = _formHeader;
             MyPlayerName = PassedPlayerName;
             tbPlayerName.Text = MyPlayerName;
             tbScore.Text = intScore.ToString();

@@ -9,7 +9,7 @@ namespace PrileVo
     public class FrmStatBoard : Form
     {
         private string MyPlayerName;
-        private string _input;
+        private string _formHeader;
         private int intNoGames;
         private float fltAvgBefore;
         private float fltTotScore;
@@ -42,11 +42,11 @@ namespace PrileVo
         /// every line. Any other year keeps only lines whose first four characters match it. A
         /// non-numeric year throws in Convert.ToInt32.
         /// </summary>
-        public FrmStatBoard(string PassedPlayerName, string input, string strScoresYear)
+        public FrmStatBoard(string PassedPlayerName, string formHeader, string strScoresYear)
         {
-            _input = input;
+            _formHeader = formHeader;
             InitializeComponent();
-            this.Text = _input;
+            this.Text = _formHeader;
             MyPlayerName = PassedPlayerName;
             tbPlayerName.Text = MyPlayerName;
 
