@@ -137,7 +137,7 @@ namespace PrileVo
 
 		private void FrmMain_Load(object sender, EventArgs e)
 		{
-			strFormHeader = string.Format("{0}, by {1}, vers {2}", Application.ProductName, Application.CompanyName, Application.ProductVersion.Substring(0, Application.ProductVersion.Length));
+			strFormHeader = string.Format("{0}, by {1}, vers {2}", Application.ProductName, Application.CompanyName, Application.ProductVersion);
 			lblSelected.Text = "";
 			if (Utility.wantToPlaySounds)
 			{
@@ -498,15 +498,14 @@ namespace PrileVo
 			// The pool holds exactly 96 letters, one per square. Each draw removes its letter, so
 			// the board is a shuffle of this pool and every letter is used exactly once. If the
 			// pool had fewer than 96 letters, the indexing would fail once it ran empty.
-			string alpha                    = new("AAAAAAAAABBCCDDDDEEEEEEEEEEEFFGGGHHIIIIIIIIJKLLLLMMNNNNNNOOOOOOOOPPQRRRRRRSSSSTTTTTTUUUUVVWWXYYZ".ToCharArray());
+			string alpha                    = "AAAAAAAAABBCCDDDDEEEEEEEEEEEFFGGGHHIIIIIIIIJKLLLLMMNNNNNNOOOOOOOOPPQRRRRRRSSSSTTTTTTUUUUVVWWXYYZ";
 			Font letterFont                 = new("Comic Sans Serif", 14, FontStyle.Regular);
 			Font letterFontNarrow           = new("Comic Sans Serif", 12, FontStyle.Regular);
 			Random RNG                      = new();
 			for (int k                      = 0; k < 96; k++)
 			{
 				bSqu[k].Font                = letterFont;
-				int lengthAlpha             = alpha.Length;
-				int idx                     = RNG.Next(0, lengthAlpha);
+				int idx                     = RNG.Next(0, alpha.Length);
 				char chr                    = alpha[idx];
 				alpha                       = alpha.Remove(idx, 1);
 				bSqu[k].Text                = Char.ToString(chr);
@@ -780,7 +779,6 @@ namespace PrileVo
 				BtnYellowBox.Visible = false;
 				strFN = Path.Combine(PrileVo.Utility.strSupportFilePath, "apert.wav");
 				Utility.PlaySound(strFN);
-				int slen = chosenValue.Length;
 				// A word that is not in the lists can still be accepted through the challenge
 				// dialog. In that case it is scored like a listed word and its slot label is
 				// starred.
@@ -808,7 +806,7 @@ namespace PrileVo
 					strFN = Path.Combine(PrileVo.Utility.strSupportFilePath, "buzzer.wav");
 					Utility.PlaySound(strFN);
 					blnAlreadyBuzzedOnce = true;
-					PenalizeUser(slen);
+					PenalizeUser(sLen);
 					return;
 				}
 			}
