@@ -118,7 +118,7 @@ namespace PrileVo.Tests
             });
         }
 
-        /// <summary>Also the mend for a player with no settings file yet (strScoresYear "0").</summary>
+        /// <summary>Also covers a player with no settings file yet (strScoresYear "0").</summary>
         [Fact]
         public void StatBoardShowsAverageHighLowAndLastGameOfTheRecordedGames()
         {

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace PrileVo.Tests
 {
-    public class MendTests
+    public class SessionTests
     {
         [Fact]
         public void TheSecondGameOfASessionScoresTheSameWordsAsTheFirst()
