@@ -8,7 +8,6 @@ using System.Security.Cryptography;
 using System.Speech.Synthesis;
 using System.Text;
 using System.Windows.Forms;
-using PrileVo;
 
 namespace PrileVo
 {
